@@ -56,8 +56,8 @@ namespace IXSALIA.Misc.SUP2.Tests
         public static void Validate(Control control) => Raise(control, "OnValidating", new CancelEventArgs());
 
         /// <summary>
-        /// Runs the action and closes the first modal window it opens whose type is named
-        /// formType, or whose title is formType, after handing it to answer.
+        /// Runs the action and hands the first modal window it opens whose type is named formType,
+        /// or whose title is formType, to answer, which fills it in and closes it.
         /// </summary>
         public static void AnswerModal(string formType, Action<Form> answer, Action action)
         {
