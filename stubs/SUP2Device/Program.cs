@@ -81,14 +81,13 @@ namespace Ixsalia.misc.SUP2.Device
             }
 
             int colon = command.IndexOf(':');
+            string name = colon < 0 ? command : command.Substring(0, colon);
+            string value = command.Substring(colon + 1);
             string pattern;
-            if (colon < 0 || !ranges.TryGetValue(command.Substring(0, colon), out pattern)
-                || !Regex.IsMatch(command.Substring(colon + 1), pattern))
+            if (colon < 0 || !ranges.TryGetValue(name, out pattern) || !Regex.IsMatch(value, pattern))
             {
                 return "*N\n";
             }
-            string name = command.Substring(0, colon);
-            string value = command.Substring(colon + 1);
             // The programme service is always held as its 16 characters.
             this.settings[name] = name == "RDSP" ? value.PadRight(16) : value;
             return "*A\n";
