@@ -106,7 +106,9 @@ namespace IXSALIA.Misc.SUP2 {
             InitializeComponent();
             // Scales all controls by the ratio of the screen DPI to 96. For example, 144 DPI gives
             // a factor of 1.5.
-            this.Scale(new System.Drawing.SizeF(this.CreateGraphics().DpiX / 96, this.CreateGraphics().DpiY / 96));
+            using (System.Drawing.Graphics graphics = this.CreateGraphics()) {
+                this.Scale(new System.Drawing.SizeF(graphics.DpiX / 96, graphics.DpiY / 96));
+            }
 
 
             // Selects the first port found. With no ports the list stays empty, and the user can
@@ -174,7 +176,7 @@ namespace IXSALIA.Misc.SUP2 {
                     // Closes the serial port first so the external updater can open the same port.
                     this.Disconnect();          
                     String s;
-                    s = ofd_Firmwareversion.FileName
+                    s = "\"" + ofd_Firmwareversion.FileName + "\""
                         + " -" + PortsComboBox.Text + " -" + BAUD_RATE.ToString() ;
                     String exePath = Path.GetDirectoryName(Application.ExecutablePath) + "\\upd_no_hs.exe";
                     System.Diagnostics.Process.Start(exePath, s);
@@ -497,14 +499,14 @@ namespace IXSALIA.Misc.SUP2 {
         /// focus leaves.
         /// </summary>
         private void Dud_Frequenz_SelectedItemChanged(Object sender, EventArgs e) {
-            Regex rx = new Regex(@"(^[0-9]{1,3}$)|(^[0-9]{1,3},[0-9]{0,2}$)|(^[0-9]{1,3}.[0-9]{0,2}$)");
+            Regex rx = new Regex(@"(^[0-9]{1,3}$)|(^[0-9]{1,3},[0-9]{0,2}$)|(^[0-9]{1,3}\.[0-9]{0,2}$)");
             if (isConnected && rx.IsMatch(dud_Frequenz.Text)) {
                 this.SendFrequenz();
             }
         }
 
         private void Dud_Frequenz_Validating(Object sender, System.ComponentModel.CancelEventArgs e) {
-            Regex rx = new Regex(@"(^[0-9]{1,3}$)|(^[0-9]{1,3},[0-9]{0,2}$)|(^[0-9]{1,3}.[0-9]{0,2}$)");
+            Regex rx = new Regex(@"(^[0-9]{1,3}$)|(^[0-9]{1,3},[0-9]{0,2}$)|(^[0-9]{1,3}\.[0-9]{0,2}$)");
             if (!rx.IsMatch(dud_Frequenz.Text)) {
                 MessageBox.Show("Bitte geben Sie eine Frequenz zwischen 87,50 und 108,00 MHz an");
                 dud_Frequenz.Focus();
@@ -536,14 +538,14 @@ namespace IXSALIA.Misc.SUP2 {
         }    
 
         private void Dud_AudioHub_SelectedItemChanged(Object sender, EventArgs e) {
-            Regex rx = new Regex(@"(^[0-9]{1,2}$)|(^[0-9]{1,2},[0-9]{0,2}$)|(^[0-9]{1,2}.[0-9]{0,2}$)");
+            Regex rx = new Regex(@"(^[0-9]{1,2}$)|(^[0-9]{1,2},[0-9]{0,2}$)|(^[0-9]{1,2}\.[0-9]{0,2}$)");
             if (isConnected && rx.IsMatch(dud_AudioHub.Text)) {
                 this.SendAudioHub();
             }
         }
 
         private void Dud_AudioHub_Validating(Object sender, System.ComponentModel.CancelEventArgs e) {
-            Regex rx = new Regex(@"(^[0-9]{1,2}$)|(^[0-9]{1,2},[0-9]{0,2}$)|(^[0-9]{1,2}.[0-9]{0,2}$)");
+            Regex rx = new Regex(@"(^[0-9]{1,2}$)|(^[0-9]{1,2},[0-9]{0,2}$)|(^[0-9]{1,2}\.[0-9]{0,2}$)");
             if (!rx.IsMatch(dud_AudioHub.Text)) {
                 MessageBox.Show("Bitte geben Sie eine Audio-Hub zwischen 0 und 90,00 kHz an");
                 dud_AudioHub.Focus();
@@ -889,6 +891,9 @@ namespace IXSALIA.Misc.SUP2 {
             if (disposing) {
                 if (components != null) {
                     components.Dispose();
+                }
+                if (serialPort != null) {
+                    serialPort.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -10,17 +10,23 @@ namespace IXSALIA.Misc.SUP2.Tests
 {
     public class FirmwareUpdateTests : ConnectedTest
     {
-        private readonly string firmware = Path.Combine(Path.GetTempPath(), "sup2-" + Guid.NewGuid().ToString("N") + ".enc");
+        /// <summary>
+        /// The firmware file lies in a folder whose name holds a space.
+        /// </summary>
+        private readonly string firmwareFolder = Path.Combine(Path.GetTempPath(), "SUP2 Firmware " + Guid.NewGuid().ToString("N"));
+
+        private readonly string firmware;
 
         public FirmwareUpdateTests()
         {
+            this.firmware = Path.Combine(Directory.CreateDirectory(this.firmwareFolder).FullName, "sup2.enc");
             File.WriteAllBytes(this.firmware, new byte[100]);
         }
 
         public override void Dispose()
         {
             base.Dispose();
-            File.Delete(this.firmware);
+            Directory.Delete(this.firmwareFolder, true);
         }
 
         [DllImport("__Internal")]

@@ -16,10 +16,10 @@ namespace Ixsalia.misc.SUP2.Updater
                 Console.Error.WriteLine("Aufruf: upd_no_hs.exe DATEI -PORT -BAUDRATE");
                 return 1;
             }
-            // The file name comes first and may hold spaces; port and baud rate are the last two.
-            string file = string.Join(" ", args, 0, args.Length - 2);
-            string port = args[args.Length - 2].TrimStart('-');
-            string baudRate = args[args.Length - 1].TrimStart('-');
+            // File name, port and baud rate, one argument each.
+            string file = args[0];
+            string port = args[1].TrimStart('-');
+            string baudRate = args[2].TrimStart('-');
 
             byte[] firmware = File.ReadAllBytes(file);
             string line = "Firmware " + file + ", " + firmware.Length + " Bytes, Port " + port
